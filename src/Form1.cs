@@ -103,7 +103,8 @@ namespace CalnoVo
 			cmbProgramList.ValueMember = "FileName";
 			cmbProgramList.DisplayMember = "Name";
 			// Assigning DataSource selects the first item and fires SelectedIndexChanged, which
-			// saves that item as LastProgram before the loop below restores the saved one.
+			// saves that item as LastProgram, so the saved one is kept for the loop below.
+			string lastProgram = Program.MainSettings.LastProgram;
 			cmbProgramList.DataSource = cvpl;
  
 			// Finds the saved program by either display name or file name; if nothing matches, the
@@ -111,7 +112,7 @@ namespace CalnoVo
 			int i = 0;
 			foreach (VTProgram x in Program.MainSettings.GetProgramList())
 			{
-				if (x.Name == Program.MainSettings.LastProgram || x.FileName == Program.MainSettings.LastProgram)
+				if (x.Name == lastProgram || x.FileName == lastProgram)
 				{
 					cmbProgramList.SelectedIndex = i;
 					break;
