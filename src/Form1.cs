@@ -41,6 +41,13 @@ namespace CalnoVo
 		{
 			InitializeComponent();
 		}
+
+		// Mono raises Load again whenever it makes the window anew, as ShowInTaskbar does; Windows raises it once
+		bool loaded;
+		protected override void OnLoad(EventArgs e)
+		{
+			if (!loaded) { loaded = true; base.OnLoad(e); }
+		}
 		#endregion
  
 		private void btnStartProgram_Click(object sender, System.EventArgs e)
@@ -132,7 +139,7 @@ namespace CalnoVo
  
 			// Launch Ventrilo on start
 			if (Program.MainSettings.LaunchVentriloOnStart & Program.MainSettings.LastProgram != null)
-			{ StartVentrilo(); }
+			{ BeginInvoke(new MethodInvoker(StartVentrilo)); } // once the window is up, so that it can hide
  
  
 			// Start Pinger
