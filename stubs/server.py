@@ -15,6 +15,9 @@ holders = {}  # nickname, lower case -> the computer ID that holds it
 
 
 class Handler(http.server.BaseHTTPRequestHandler):
+    def log_message(self, *args):
+        pass
+
     def do_GET(self):
         url = urllib.parse.urlparse(self.path)
         query = urllib.parse.parse_qs(url.query)
