@@ -187,8 +187,8 @@ namespace CalnoVo
 		private void HideMe()
 		{
 			this.WindowState = FormWindowState.Normal;
+			this.ShowInTaskbar = false; // before hiding: Mono shows the window that this makes anew
 			this.Visible = false;
-			this.ShowInTaskbar = false;
  
 		}
  
