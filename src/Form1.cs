@@ -365,8 +365,8 @@ namespace CalnoVo
  
  
 		/// <summary>
-		/// SelectedIndex is read on MouseDown, before the click has switched tabs, so the branches
-		/// act on the tab that was selected until now.
+		/// SelectedIndex is read on MouseDown, after the click has switched tabs, so the branches
+		/// act on the tab that is opened.
 		/// </summary>
 		private void TabControl1_MouseDown(object sender, MouseEventArgs e)
 		{
