@@ -80,7 +80,6 @@ namespace CalnoVo
  
 			// Load Tray Icon
 			ContextMenu cm = new ContextMenu();
-			cm = new ContextMenu();
 			cm.MenuItems.Add(0, new MenuItem(Program.MainSettings.I18N_ICONSHOW, new EventHandler(MenuShow_Click)));
 			cm.MenuItems.Add(1, new MenuItem(Program.MainSettings.I18N_ICONEXIT, new EventHandler(MenuExit_Click)));
 			trayIcon.ContextMenu = cm;
