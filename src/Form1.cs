@@ -132,8 +132,7 @@ namespace CalnoVo
 			{
 				// The update check runs off the UI thread and only writes Program.updateMessage;
 				// it never touches controls directly.
-				Thread t = new System.Threading.Thread(CheckVersion);
-				t.Start();
+				new Thread(CheckVersion).Start();
 			}
  
 			// Launch Ventrilo on start
@@ -224,7 +223,6 @@ namespace CalnoVo
 		{
 			Thread.Sleep(2000);
  
-			Form1.FillServerListDelegate fsld = this.FillServerList;
 			var lviarray = new ArrayList();
  
 			foreach (location x in args.GetLocations())
@@ -238,7 +236,7 @@ namespace CalnoVo
 			// Invoke throws once the form or list is disposed (for example after exit from the
 			// tray), and the empty catch lets a late ping result be dropped instead of crashing.
 			try
-			{ lstPingerServers.Invoke(fsld, new object[] { lviarray }); }
+			{ lstPingerServers.Invoke(new FillServerListDelegate(FillServerList), new object[] { lviarray }); }
 			catch
 			{ }
 		}
