@@ -362,11 +362,12 @@ namespace CalnoVo.Tests
 			Save();
 			Open();
 			var click = typeof(Form1).GetMethod("trayIcon_MouseClick", BindingFlags.NonPublic | BindingFlags.Instance);
-			click.Invoke(form, new object[] { form.trayIcon, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+			var leftClick = new object[] { form.trayIcon, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) };
+			click.Invoke(form, leftClick);
 			Assert.False(form.Visible);
-			click.Invoke(form, new object[] { form.trayIcon, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+			click.Invoke(form, leftClick);
 			Assert.True(form.Visible);
-			click.Invoke(form, new object[] { form.trayIcon, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+			click.Invoke(form, leftClick);
 			form.trayIcon.ContextMenu.MenuItems[0].PerformClick();
 			Assert.True(form.Visible);
 			form.trayIcon.ContextMenu.MenuItems[1].PerformClick();
